@@ -42,7 +42,7 @@ public class clsSqlite
     }
 
 
-    public void SqlExecute(string strSql)
+    public void SqlExecute(string strSql, params SQLiteParameter[] Parameters)
     {
         try
         {
@@ -52,6 +52,7 @@ public class clsSqlite
             using (SQLiteCommand UpdateCommand = Con.CreateCommand())
             {
                 UpdateCommand.CommandText = strSql;
+                UpdateCommand.Parameters.AddRange(Parameters);
                 UpdateCommand.ExecuteNonQuery();
             }
             Close();

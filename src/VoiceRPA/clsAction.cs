@@ -100,6 +100,17 @@ namespace VoiceRPA
         }
 
         /// <summary>
+        /// Excelアドインのマクロを実行
+        /// </summary>
+        /// <param name="AddinFile">アドインファイル名</param>
+        /// <param name="Macro">マクロ名</param>
+        public void CallMacro(string AddinFile, string Macro)
+        {
+            Excel.Application xlApp = new Excel.Application();
+            xlApp.Run(AddinFile + "!" + Macro);
+        }
+
+        /// <summary>
         /// Excelアドインファンクションの実行
         /// </summary>
         /// <param name="MacroFileID"></param>

@@ -448,23 +448,23 @@ namespace VoiceRPA
         {
             for(int index = 0; index<=frm.dgvDisplayList.Rows.Count-1; index++)
             {
-                // Only the Get and Change words are saved here. The Max words shown in the grid
-                // are never written back by this method.
                 UpdateTableDisplay(frm.dgvDisplayList["clmDisplayListApplication" , index].Value.ToString(),
                                    frm.dgvDisplayList["clmDisplayListVoiceCheck"  , index].Value.ToString(),
                                    frm.dgvDisplayList["clmDisplayListVoiceGet"    , index].Value.ToString(),
-                                   frm.dgvDisplayList["clmDisplayListVoiceChange" , index].Value.ToString());
+                                   frm.dgvDisplayList["clmDisplayListVoiceChange" , index].Value.ToString(),
+                                   frm.dgvDisplayList["clmDisplayListVoiceMax"    , index].Value.ToString());
             }
         }
 
         /// <summary>
         /// The setHiragana parameter holds the Change reading and is stored into the VoiceChange
-        /// columns.
+        /// columns, and maxHiragana the Max reading.
         /// </summary>
-        public void UpdateTableDisplay(string keyApp,string check, string getHiragana, string setHiragana)
+        public void UpdateTableDisplay(string keyApp,string check, string getHiragana, string setHiragana, string maxHiragana)
         {
             string getKatakana = Strings.StrConv(getHiragana, VbStrConv.Katakana);
             string setKatakana = Strings.StrConv(setHiragana, VbStrConv.Katakana);
+            string maxKatakana = Strings.StrConv(maxHiragana, VbStrConv.Katakana);
             
             StringBuilder strSQL = new StringBuilder();
             strSQL.Append("UPDATE VoiceDisplay SET");
@@ -473,11 +473,13 @@ namespace VoiceRPA
             strSQL.Append("   ,VoiceGetKatakana = '" + EscapeSql(getKatakana) + "'");
             strSQL.Append("   ,VoiceChangeHiragana = '" + EscapeSql(setHiragana) + "'");
             strSQL.Append("   ,VoiceChangeKatakana = '" + EscapeSql(setKatakana) + "'");
+            strSQL.Append("   ,VoiceMaxHiragana = @MaxHiragana");
+            strSQL.Append("   ,VoiceMaxKatakana = @MaxKatakana");
             // Rows are matched by the Display name. A grid row with no matching table row updates
             // nothing and gives no error.
             strSQL.Append(" WHERE Display = '" + EscapeSql(keyApp) + "'");
 
-            SqlExecute(strSQL.ToString());
+            SqlExecute(strSQL.ToString(), new SQLiteParameter("@MaxHiragana", maxHiragana), new SQLiteParameter("@MaxKatakana", maxKatakana));
         }
 
         public void UpdateExcelAddin(frmMain frm)
@@ -693,6 +695,8 @@ namespace VoiceRPA
                 blRet = false;
             }
 
+            // 読み終えていないリーダーはロックを持ち続け、後の更新が失敗するので閉じる
+            odrReader.Close();
             Close();
 
             return blRet;
