@@ -31,9 +31,8 @@ public class clsIE
                 Console.WriteLine(ex.Message);
             }
 
-            // A null fileName makes IsMatch throw ArgumentNullException, which ends the search and
-            // leaves the enumerator unreleased.
-            if (r.IsMatch(fileName) && window.HWND == hWnd)
+            // A null fileName is skipped, since IsMatch would throw ArgumentNullException on it.
+            if (fileName != null && r.IsMatch(fileName) && window.HWND == hWnd)
             {
                 // The matched window is returned unreleased; the caller owns it and must call
                 // ReleaseComObject.
@@ -185,9 +184,10 @@ public class clsIE
                 Console.WriteLine(ex.Message);
             }
 
-            if (r.IsMatch(fileName) && window.HWND == hWnd)
+            if (fileName != null && r.IsMatch(fileName) && window.HWND == hWnd)
             {
                 isExists = true;
+                Marshal.ReleaseComObject(window);
                 break;
             }
 

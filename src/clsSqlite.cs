@@ -22,13 +22,14 @@ public class clsSqlite
     {
         try
         {
-            // A failed open is only written to the console, so Con may be unopened.
+            // A failed open is written to the console and passed on to the caller.
             Con = new SQLiteConnection(Connection());
             Con.Open();
         }
         catch (Exception ex)
         {
             Console.Write(ex.ToString());
+            throw;
         }
     }
 
@@ -55,18 +56,21 @@ public class clsSqlite
                 UpdateCommand.Parameters.AddRange(Parameters);
                 UpdateCommand.ExecuteNonQuery();
             }
-            Close();
         }
         catch (Exception ex)
         {
             System.Windows.Forms.MessageBox.Show("Sql失敗" + Environment.NewLine + ex.Message + Environment.NewLine + strSql, "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error); ;
         }
+        finally
+        {
+            Close();
+        }
     }
 
 
     /// <summary>
-    /// Every value is stored as text via ToString, so columns are untyped strings. Any failure
-    /// returns whatever was filled so far, possibly an empty table.
+    /// Every value is stored as text via ToString, so columns are untyped strings. A failure is
+    /// passed on to the caller.
     /// </summary>
     public DataTable DtblSql(string Connect, string strSql)
     {
@@ -95,11 +99,12 @@ public class clsSqlite
                 Tbl.Rows.Add(NewRow);
             }
 
-            Close();
+            Rs.Close();
+            Command.Dispose();
         }
-        catch (Exception)
+        finally
         {
-
+            Close();
         }
 
         return Tbl;

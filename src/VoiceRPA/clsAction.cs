@@ -131,7 +131,7 @@ namespace VoiceRPA
             addFile = frm.InstallAddinList.Find(x => x.AddinName == (string)Data[0]);
 
             //マクロ関数がインストールされているか確認
-            if (CheckMacro(addFile.AddinCheckName) == true)
+            if (addFile != null && CheckMacro(addFile.AddinCheckName) == true)
             {
                 //マクロへパラメータをセットして実行
                 CallMacro(addFile.AddinFilename, Data[1]);

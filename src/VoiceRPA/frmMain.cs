@@ -136,7 +136,8 @@ namespace VoiceRPA
 
             // Index 0 exists only if the ExcelAddin query returned at least one row, because the
             // designer's blank entry was cleared above.
-            cbxAddInList.SelectedIndex = 0;
+            if (cbxAddInList.Items.Count > 0)
+                cbxAddInList.SelectedIndex = 0;
             DB.Close();
 
             // マウス操作組立の終了位置

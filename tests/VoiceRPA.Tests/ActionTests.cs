@@ -43,6 +43,14 @@ namespace VoiceRPA.Tests
             Say("れつごうけい");
 
             Assert.Equal("Excelが立ち上がっていないか、対象のアドインがインストールされていません。", Form.txtMessage.Text);
+
+            // アドイン一覧にないアドインのマクロも同じメッセージになる
+            Form.txtMessage.Text = "";
+            Execute("INSERT INTO VoiceExcelAddin VALUES ('Other', 'RunOther', 1, 'ほかのまくろ', 'ホカノマクロ', '')");
+            Save();
+            Say("ほかのまくろ");
+
+            Assert.Equal("Excelが立ち上がっていないか、対象のアドインがインストールされていません。", Form.txtMessage.Text);
         }
 
         [Fact]

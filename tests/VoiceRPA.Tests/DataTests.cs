@@ -30,6 +30,14 @@ namespace VoiceRPA.Tests
             Assert.Equal(new object[] { "MouseA", "MouseB", "MouseC" }, mouseTo.Items.Cast<object>().ToArray());
             Assert.Equal(new object[] { "Tools", "Report" }, Form.cbxAddInList.Items.Cast<object>().ToArray());
             Assert.Equal(new[] { "Tools", "Tools", "Tools" }, Column(Form.dgvExcelAddin, "clmExcelAddInFileName"));
+
+            // アドインが一つもなくても起動する
+            Execute("DELETE FROM ExcelAddin");
+            using (frmMain restarted = Open())
+            {
+                Assert.Empty(restarted.cbxAddInList.Items);
+                Assert.Equal(0, restarted.dgvExcelAddin.Rows.Count);
+            }
         }
 
         [Fact]
