@@ -12,13 +12,13 @@ namespace VoiceRPA
         static void Main(string[] args)
         {
             string appName = "VoiceRPA";
-            System.Threading.Mutex mutext = new System.Threading.Mutex(false, appName);
+            System.Threading.Mutex mutex = new System.Threading.Mutex(false, appName);
             bool hasHandle = false;
 
             try
             {
                 // A zero timeout tests ownership without blocking.
-                hasHandle = mutext.WaitOne(0, false);
+                hasHandle = mutex.WaitOne(0, false);
             }
             catch (System.Threading.AbandonedMutexException ex)
             {
@@ -40,7 +40,7 @@ namespace VoiceRPA
                 Application.Run(new frmMain());
                 // Keeps the mutex reachable until the main window closes; if it were collected
                 // earlier, a second launch could acquire the name.
-                GC.KeepAlive(mutext);
+                GC.KeepAlive(mutex);
             }
         }
     }

@@ -66,7 +66,7 @@ namespace VoiceRPA
         static extern void mouse_event(Int32 dwFlags, Int32 dx, Int32 dy, Int32 cButtons, Int32 dwExtraInfo);
         const Int32 MOUSEEVENTF_LEFTDOWN = 0x02;
         const Int32 MOUSEEVENTF_LEFTUP = 0x04;
-        const Int32 MOUSEEVENTF_MOVED = 1;
+        const Int32 MOUSEEVENTF_MOVE = 1;
 
         #endregion
 
@@ -510,10 +510,10 @@ namespace VoiceRPA
                     // The pauses give the target window time to see the press before the move and
                     // the move before the release, so it registers a drag rather than a click.
                     System.Threading.Thread.Sleep(100);
-                    // MOUSEEVENTF_MOVED is sent without an absolute flag, so dx and dy are offsets
+                    // MOUSEEVENTF_MOVE is sent without an absolute flag, so dx and dy are offsets
                     // from the press point. For example, from (100,200) to (400,250) the move is
                     // (300,50).
-                    mouse_event(MOUSEEVENTF_MOVED, x_to - x_from, y_to - y_from, 0, 0);
+                    mouse_event(MOUSEEVENTF_MOVE, x_to - x_from, y_to - y_from, 0, 0);
                     System.Threading.Thread.Sleep(100);
                     mouse_event(MOUSEEVENTF_LEFTUP, 0, 0, 0, 0);
                 }
@@ -728,16 +728,16 @@ namespace VoiceRPA
         {
             //バックグラウンド処理を実現するため最前面に持ってくる
 
-            Int32 targetTread;
             Int32 targetProcess;
-            targetProcess = GetWindowThreadProcessId(targetHandle, out targetTread);
+            Int32 targetThread;
+            targetThread = GetWindowThreadProcessId(targetHandle, out targetProcess);
 
+            Int32 frontThread;
             Int32 frontProcess;
-            Int32 frontTread;
-            frontProcess = GetWindowThreadProcessId(GetForegroundWindow(), out frontTread);
+            frontThread = GetWindowThreadProcessId(GetForegroundWindow(), out frontProcess);
 
             // This is called with fAttach true only, so the attachment is never undone here.
-            AttachThreadInput(targetProcess, frontProcess, true);
+            AttachThreadInput(targetThread, frontThread, true);
 
         }
 

@@ -8,7 +8,7 @@ namespace VoiceRPA
 {
     public partial class frmMain : Form
     {
-        clsVoiceRec clsVoiceAciton;
+        clsVoiceRec clsVoiceAction;
         clsVoiceDB clsDBSet;
 
         private System.Windows.Forms.TabControl tabMain;
@@ -108,7 +108,7 @@ namespace VoiceRPA
             // Two separate column objects are needed because a column can sit in a grid only once.
             // Both take the same positions in the same order, sorted by Mouse.
             DataGridViewComboBoxColumn dgvMouseFrom = new DataGridViewComboBoxColumn();
-            DataGridViewComboBoxColumn dgvMouseto = new DataGridViewComboBoxColumn();
+            DataGridViewComboBoxColumn dgvMouseTo = new DataGridViewComboBoxColumn();
 
             DB.Open();
             SQLiteDataReader dtlReader = DB.RecordSet("select * from VoiceMouse order by Mouse");
@@ -116,7 +116,7 @@ namespace VoiceRPA
             while (dtlReader.Read())
             {
               dgvMouseFrom.Items.Add(dtlReader["Mouse"].ToString());
-              dgvMouseto.Items.Add(dtlReader["Mouse"].ToString());
+              dgvMouseTo.Items.Add(dtlReader["Mouse"].ToString());
             }
 
             // ExcelAddIn連携
@@ -141,16 +141,16 @@ namespace VoiceRPA
             DB.Close();
 
             // マウス操作組立の終了位置
-            dgvMouseto.DataPropertyName = dgvDrag.Columns["clmDragMouseTo"].DataPropertyName;
+            dgvMouseTo.DataPropertyName = dgvDrag.Columns["clmDragMouseTo"].DataPropertyName;
             // The replacement goes in at the designer column's current index so the column order
             // of dgvDrag stays unchanged. The designer column is removed only after that.
-            dgvDrag.Columns.Insert(dgvDrag.Columns["clmDragMouseTo"].Index, dgvMouseto);
+            dgvDrag.Columns.Insert(dgvDrag.Columns["clmDragMouseTo"].Index, dgvMouseTo);
             dgvDrag.Columns.Remove("clmDragMouseTo");
             // The name is given only after the designer column is removed, so that
             // Remove("clmDragMouseTo") and later lookups by name find just one column. A new
             // column has no header text, so it is set again here.
-            dgvMouseto.Name = "clmDragMouseTo";
-            dgvMouseto.HeaderText = "終了位置";
+            dgvMouseTo.Name = "clmDragMouseTo";
+            dgvMouseTo.HeaderText = "終了位置";
 
             // マウス操作組立の開始位置
             dgvMouseFrom.DataPropertyName = dgvDrag.Columns["clmDragMouseFrom"].DataPropertyName;
@@ -160,7 +160,7 @@ namespace VoiceRPA
             dgvMouseFrom.HeaderText = "開始位置";
 
             // 音声認識
-            clsVoiceAciton = new clsVoiceRec(this);
+            clsVoiceAction = new clsVoiceRec(this);
             clsDBSet = new clsVoiceDB();
             clsDBSet.dtlDesktop(this);
             clsDBSet.dtlExcel(this);
@@ -187,7 +187,7 @@ namespace VoiceRPA
             clsDBSet.UpdateMouse(this);
             clsDBSet.UpdateDrag(this);
             clsDBSet.UpdateExcelAddin(this);
-            clsVoiceAciton.RecognizeReset();
+            clsVoiceAction.RecognizeReset();
         }
 
         private void CbxAddInListSelectedIndexChanged(object sender, EventArgs e)
