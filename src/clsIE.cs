@@ -13,7 +13,7 @@ public class clsIE
         // Shell windows hosted by the file explorer are skipped by this test.
         Regex r = new Regex( "iexplore\\.exe",  RegexOptions.IgnoreCase);
 
-        InternetExplorer IE = default(InternetExplorer);
+        InternetExplorer IE = null;
         // ShellWindows lists every Shell and browser window of the session; each item must be
         // released unless it is the one returned.
         dynamic shellWindows = new ShellWindowsClass();

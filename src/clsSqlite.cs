@@ -59,7 +59,7 @@ public class clsSqlite
         }
         catch (Exception ex)
         {
-            System.Windows.Forms.MessageBox.Show("Sql失敗" + Environment.NewLine + ex.Message + Environment.NewLine + strSql, "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error); ;
+            System.Windows.Forms.MessageBox.Show("Sql失敗" + Environment.NewLine + ex.Message + Environment.NewLine + strSql, "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
         }
         finally
         {

@@ -20,7 +20,7 @@ namespace VoiceRPA
                 // A zero timeout tests ownership without blocking.
                 hasHandle = mutex.WaitOne(0, false);
             }
-            catch (System.Threading.AbandonedMutexException ex)
+            catch (System.Threading.AbandonedMutexException)
             {
                 // An abandoned mutex means an earlier instance ended without releasing it;
                 // ownership still passes to this thread, so this launch proceeds as the single

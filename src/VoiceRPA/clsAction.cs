@@ -80,7 +80,7 @@ namespace VoiceRPA
         {
             // The trailing backslash lets CheckMacro append a bare file name.
             string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Microsoft\Addins\";
-            return folderPath.ToString();
+            return folderPath;
         }
         /// <summary>
         /// マクロアドインがインストールされいるかを調べる
@@ -128,7 +128,7 @@ namespace VoiceRPA
 
             // This looks up the add-in by the part before the colon in the form's installed add-in
             // list.
-            addFile = frm.InstallAddinList.Find(x => x.AddinName == (string)Data[0]);
+            addFile = frm.InstallAddinList.Find(x => x.AddinName == Data[0]);
 
             //マクロ関数がインストールされているか確認
             if (addFile != null && CheckMacro(addFile.AddinCheckName) == true)
@@ -239,7 +239,7 @@ namespace VoiceRPA
                     
                     // Raises this form itself, using the same force-foreground step as the stored
                     // windows.
-                    IntPtr thishandle = new IntPtr(frm.Handle.ToInt64());
+                    IntPtr thishandle = frm.Handle;
                     SetForceForegroundWindow(thishandle);
                     BringWindowToTop(thishandle);
                     break;
@@ -522,7 +522,7 @@ namespace VoiceRPA
             }
             catch (Exception e)
             {
-                frm.txtMessage.Text = e.Message.ToString();
+                frm.txtMessage.Text = e.Message;
             }
         }
         public void MouseClick(frmMain frm, string SearchText)
@@ -706,7 +706,7 @@ namespace VoiceRPA
                         
                         // The window is raised only after the maximize message has been posted,
                         // and its result does not change the mark.
-                        bool okResult = BringWindowToTop(thishandle);
+                        BringWindowToTop(thishandle);
                         
                     }
                     else

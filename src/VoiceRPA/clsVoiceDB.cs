@@ -50,7 +50,7 @@ namespace VoiceRPA
                 // recognizer can report which command was heard, and the two readings follow it.
                 // For example, Appkey "Save" with readings "ほぞん" and "ホゾン" gives "/Save/ほぞん/ホゾン;".
                 SpeechGrammarRule.InitialState.AddWordTransition(
-                        (ISpeechGrammarRuleState)null,
+                        null,
                         "/" + odrReader["Appkey"] + "/" + odrReader["VoiceHiragana"] + "/" + odrReader["VoiceKatakana"] + ";",
                         " ",
                         SpeechGrammarWordType.SGLexical,
@@ -68,7 +68,7 @@ namespace VoiceRPA
                 // in front of the Display name so the three actions give different keys for the
                 // same window.
                 SpeechGrammarRule.InitialState.AddWordTransition(
-                        (ISpeechGrammarRuleState)null,
+                        null,
                         "/Get" + odrReader["Display"] + "/" + odrReader["VoiceGetHiragana"] + "/" + odrReader["VoiceGetKatakana"] + ";",
                         " ",
                         SpeechGrammarWordType.SGLexical,
@@ -78,7 +78,7 @@ namespace VoiceRPA
                         1F);
 
                 SpeechGrammarRule.InitialState.AddWordTransition(
-                        (ISpeechGrammarRuleState)null,
+                        null,
                         "/Change" + odrReader["Display"] + "/" + odrReader["VoiceChangeHiragana"] + "/" + odrReader["VoiceChangeKatakana"] + ";",
                         " ",
                         SpeechGrammarWordType.SGLexical,
@@ -88,7 +88,7 @@ namespace VoiceRPA
                         1F);
 
                 SpeechGrammarRule.InitialState.AddWordTransition(
-                        (ISpeechGrammarRuleState)null,
+                        null,
                         "/Max" + odrReader["Display"] + "/" + odrReader["VoiceMaxHiragana"] + "/" + odrReader["VoiceMaxKatakana"] + ";",
                         " ",
                         SpeechGrammarWordType.SGLexical,
@@ -105,7 +105,7 @@ namespace VoiceRPA
                 // Each mouse row adds four words, for Get, Set, Click and DblClick, with the
                 // action put in front of the Mouse key in the same way as for displays.
                 SpeechGrammarRule.InitialState.AddWordTransition(
-                        (ISpeechGrammarRuleState)null,
+                        null,
                         "/Get" + odrReader["Mouse"] + "/" + odrReader["GetHira"] + "/" + odrReader["GetKana"] + ";",
                         " ",
                         SpeechGrammarWordType.SGLexical,
@@ -115,7 +115,7 @@ namespace VoiceRPA
                         1F);
 
                 SpeechGrammarRule.InitialState.AddWordTransition(
-                        (ISpeechGrammarRuleState)null,
+                        null,
                         "/Set" + odrReader["Mouse"] + "/" + odrReader["SetHira"] + "/" + odrReader["SetKana"] + ";",
                         " ",
                         SpeechGrammarWordType.SGLexical,
@@ -125,7 +125,7 @@ namespace VoiceRPA
                         1F);
 
                 SpeechGrammarRule.InitialState.AddWordTransition(
-                        (ISpeechGrammarRuleState)null,
+                        null,
                         "/Click" + odrReader["Mouse"] + "/" + odrReader["ClickHira"] + "/" + odrReader["ClickKana"] + ";",
                         " ",
                         SpeechGrammarWordType.SGLexical,
@@ -135,7 +135,7 @@ namespace VoiceRPA
                         1F);
 
                 SpeechGrammarRule.InitialState.AddWordTransition(
-                        (ISpeechGrammarRuleState)null,
+                        null,
                         "/DblClick" + odrReader["Mouse"] + "/" + odrReader["DblHira"] + "/" + odrReader["DblKana"] + ";",
                         " ",
                         SpeechGrammarWordType.SGLexical,
@@ -151,7 +151,7 @@ namespace VoiceRPA
             while (odrReader.Read())
             {
                 SpeechGrammarRule.InitialState.AddWordTransition(
-                    (ISpeechGrammarRuleState)null,
+                    null,
                     "/" + odrReader["DragKey"] + "/" + odrReader["DragHira"] + "/" + odrReader["DragKana"] + ";",
                     " ",
                     SpeechGrammarWordType.SGLexical,
@@ -168,7 +168,7 @@ namespace VoiceRPA
                 // Add-in macros use "FileName:MacroName" as the key. The colon lets the macro name
                 // be separated from the workbook name when the command is recognized.
                 SpeechGrammarRule.InitialState.AddWordTransition(
-                        (ISpeechGrammarRuleState)null,
+                        null,
                         "/" + odrReader["FileName"] + ":" + odrReader["MacroName"] + "/" + odrReader["Hiragana"] + "/" + odrReader["Katakana"] + ";",
                         " ",
                         SpeechGrammarWordType.SGLexical,
@@ -469,7 +469,7 @@ namespace VoiceRPA
             StringBuilder strSQL = new StringBuilder();
             strSQL.Append("UPDATE VoiceDisplay SET");
             strSQL.Append("    VoiceGetHiragana = '" + EscapeSql(getHiragana) + "'");
-            strSQL.Append("   ,Voice = " + check.ToString());
+            strSQL.Append("   ,Voice = " + check);
             strSQL.Append("   ,VoiceGetKatakana = '" + EscapeSql(getKatakana) + "'");
             strSQL.Append("   ,VoiceChangeHiragana = '" + EscapeSql(setHiragana) + "'");
             strSQL.Append("   ,VoiceChangeKatakana = '" + EscapeSql(setKatakana) + "'");
@@ -501,7 +501,7 @@ namespace VoiceRPA
             strSQL.Append("UPDATE VoiceExcelAddin SET");
             strSQL.Append("    Hiragana = '" + EscapeSql(getHiragana) + "'");
             strSQL.Append("   ,Katakana = '" + EscapeSql(getKatakana) + "'");
-            strSQL.Append("   ,Voice = " + check.ToString());
+            strSQL.Append("   ,Voice = " + check);
             // An add-in macro is identified by both the file name and the macro name, so the same
             // macro name can exist in different files.
             strSQL.Append(" WHERE FileName  = '" + EscapeSql(keyFileID) + "'");
@@ -644,7 +644,7 @@ namespace VoiceRPA
                     // The grid is found again by its field name on the form, so the names stored
                     // in Data must match public fields of frmMain exactly. If a name has no match,
                     // DGV is null and the next line throws.
-                    DataGridView DGV = (DataGridView)clsVoiceDB.FindControlByFieldName(frm, getData.GridName);
+                    DataGridView DGV = (DataGridView)FindControlByFieldName(frm, getData.GridName);
                     DGV[getData.ColomID, getData.intRow].Style.BackColor = Color.Red;
                 }
             }
